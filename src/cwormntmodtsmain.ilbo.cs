@@ -1234,9 +1234,7 @@ public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
 		}
 		catch(Exception ex)
 		{
-			// This reports with the label "PreProcess1()" and code ILBO0011, so a failure here
-			// shows under that label in the message list.
-			FillMessageObject("cwormntmodtsmain : PreProcess1()", "ILBO0011", ex.Message);
+			FillMessageObject("cwormntmodtsmain : PreProcess2()", "ILBO0012", ex.Message);
 			throw new Exception(ex.Message, ex);
 		}
 	}
@@ -1316,9 +1314,7 @@ public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
 		}
 		catch(Exception ex)
 		{
-			// This reports with the label "PreProcess1()" and code ILBO0011, so a failure here
-			// shows under that label in the message list.
-			FillMessageObject("cwormntmodtsmain : PreProcess1()", "ILBO0011", ex.Message);
+			FillMessageObject("cwormntmodtsmain : PreProcess3()", "ILBO0013", ex.Message);
 			throw new Exception(ex.Message, ex);
 		}
 	}
