@@ -901,6 +901,7 @@ namespace cwormntmodts_
 			}
 		}
 		#endregion Start GetVariable hooking methods
+		#endregion GetVariable hooking methods
 
 		#region  PerformTask hooking methods.
 		#region Start PerformTask hooking methods.
@@ -1199,7 +1200,7 @@ public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
 			throw new Exception(ex1.Message, ex1);
 		}
 	}
-	#endregion ErrHandler1 PerformTask hooking methods
+	#endregion ErrHandler1 hooking methods
 		#endregion PreProcess1 hooking methods
 
 		#region PreProcess2 hooking methods.
@@ -1278,7 +1279,7 @@ public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
 			throw new Exception(ex1.Message, ex1);
 		}
 	}
-	#endregion ErrHandler2 PerformTask hooking methods
+	#endregion ErrHandler2 hooking methods
 			#endregion PreProcess2 hooking methods
 
 		#region PreProcess3 hooking methods.
@@ -1360,7 +1361,7 @@ public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
 		}
 	}
 
-	#endregion ErrHandler3 PerformTask hooking methods
+	#endregion ErrHandler3 hooking methods
 
 	#endregion PreProcess3 hooking methods
 
@@ -1472,7 +1473,7 @@ public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
 		}
 		#endregion End SetContextValue hooking methods
 
-		#region Start SetContextValue hooking methods
+		#region Error Handler SetContextValue hooking methods
 		/// <summary>
 		/// Write service logic which you want to run at Error of SetContextValue service.
 		/// </summary>
@@ -1735,7 +1736,6 @@ public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
 		}
 		#endregion ErrHandler ExecuteService hooking methods
 		#endregion ExecuteService hooking methods
-#endregion
 
 
 		#region Fill Message Object
