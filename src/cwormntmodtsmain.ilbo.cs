@@ -1756,11 +1756,10 @@ public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
 					// key "SessionManager". Outside a request, or before that key is set, the
 					// lookup fails and the message is silently dropped.
 					Ramco.VW.RT.Web.Core.ISessionManager localSManager = (Ramco.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
-					Ramco.VW.RT.Web.Core.IMessage objmsg1 = localSManager.GetMessageObject();
 				    // Arguments are passed as error number, message text and then method label.
 				    // The "5" is passed as given on every call, so all messages reported from this
 				    // class carry the same value in that slot.
-				    objmsg1.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+				    localSManager.GetMessageObject().AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch(Exception)
 			{
